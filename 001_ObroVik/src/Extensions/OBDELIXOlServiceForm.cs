@@ -80,14 +80,14 @@ namespace ObroVik.Extensions
         {
           if (!this.fVisible)
             return;
-          var item = false;
+          var canHide = false;
           // Hiding is allowed only when this form is the last in its container, or when the layout
           // message does not answer 77.
           if (this.fInjected)
-            item = this.fContainer.Count <= 1;
+            canHide = this.fContainer.Count <= 1;
           else
-            item = WindowsAPI.SendMessage(fAppHandle, (int)SubclassMessages.msgExistsLayout, new IntPtr(16), IntPtr.Zero) != new IntPtr(77);
-          if (item)
+            canHide = WindowsAPI.SendMessage(fAppHandle, (int)SubclassMessages.msgExistsLayout, new IntPtr(16), IntPtr.Zero) != new IntPtr(77);
+          if (canHide)
           {
             this.ReleaseFloating();
             this.ObdelixReject();
