@@ -69,8 +69,7 @@ namespace ObroVik.Extensions
 
     public override void Hide()
     {
-      LogIndent logIndent = new LogIndent("OBDELIXOlServiceForm.Hide");
-      try
+      using (new LogIndent("OBDELIXOlServiceForm.Hide"))
       {
         if (DesignMode)
         {
@@ -100,11 +99,6 @@ namespace ObroVik.Extensions
               this.fContainerPane.Hide();
           }
         }
-      }
-      finally
-      {
-        if (logIndent != null)
-          logIndent.Dispose();
       }
     }
   }
