@@ -1,7 +1,6 @@
 using System;
-using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using ObroVik.Extensions;
 using Xunit;
 
@@ -12,11 +11,9 @@ namespace ObroVik.Tests
         [Fact]
         public void ComHostCreatesControlByProgIdAndHostsIt()
         {
-            // As a COM host does: find the class by its ProgId and create it without arguments.
-            Type type = typeof(ADXCTPControl).Assembly.GetTypes().Single(t =>
-                t.GetCustomAttributes(typeof(ProgIdAttribute), false)
-                 .Cast<ProgIdAttribute>().Any(a => a.Value == "ADXXServicePane.ProgID"));
-            var control = (Control)Activator.CreateInstance(type);
+            // As a COM host does, and as the example: create the class by its ProgId.
+            var control = (Control)Interaction.CreateObject("ADXXServicePane.ProgID");
+            Assert.IsType<ADXCTPControl>(control);
 
             using (var pane = new Form())
             {
